@@ -1,0 +1,15 @@
+using System;
+
+namespace ParStore.Contracts
+{
+    public interface VectorValue
+    {
+        uint DefaultValue { get; }
+        /// <summary>
+        /// A Guid, the same key type the store's Delete methods take.
+        /// </summary>
+        System.Guid Id { get; }
+        string Label { get; }
+        byte ModelId { get; }
+    }
+}
