@@ -1,0 +1,6 @@
+namespace ParStore.Contracts
+{
+    public class FapiCommand : Entry
+    {
+    }
+}
