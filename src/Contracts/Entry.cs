@@ -2,7 +2,7 @@ using System;
 
 namespace ParStore.Contracts
 {
-    public abstract class Entry
+    public class Entry
     {
         public Guid Id { get; set; } = Guid.NewGuid();
         public string ServiceName { get; set; }

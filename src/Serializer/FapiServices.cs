@@ -5,12 +5,12 @@ namespace ParStore.Serializer
 {
     public class FapiServices
     {
-        public List<PlatformInformation> Platforms { get; } = new();
-        public List<Service> Services { get; } = new();
-        public List<Input> ProductInputs { get; } = new();
-        public List<Input> ClientInputs { get; } = new();
-        public List<Input> ClientOutputs { get; } = new();
-        public List<Input> ClientStatusOutputs { get; } = new();
-        public List<FapiCommand> FapiCommands { get; } = new();
+        public List<PlatformInformation> Platforms { get; } = [];
+        public List<Service> Services { get; } = [];
+        public List<Input> ProductInputs { get; } = [];
+        public List<Input> ClientInputs { get; } = [];
+        public List<Input> ClientOutputs { get; } = [];
+        public List<Input> ClientStatusOutputs { get; } = [];
+        public List<FapiCommand> FapiCommands { get; } = [];
     }
 }
