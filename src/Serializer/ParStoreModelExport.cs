@@ -10,9 +10,9 @@ namespace ParStore.Serializer
         /// <summary>
         /// Serialize an object to an XML string
         /// </summary>
-        /// <param name="fakeServices">A FapiServices object representing the data to be serialized.</param>
+        /// <param name="fapiServices">A FapiServices object representing the data to be serialized.</param>
         /// <returns>An XML string</returns>
-        string Serialize(FapiServices fakeServices);
+        string Serialize(FapiServices fapiServices);
         
         /// <summary>
         /// Deserialize a FapiServices object from an XML string

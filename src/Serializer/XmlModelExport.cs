@@ -7,10 +7,10 @@ namespace ParStore.Serializer
     {
         private readonly XmlSerializer serializer = new(typeof(FapiServices));
 
-        public string Serialize(FapiServices fakeServices)
+        public string Serialize(FapiServices fapiServices)
         {
             using StringWriter writer = new();
-            serializer.Serialize(writer, fakeServices);
+            serializer.Serialize(writer, fapiServices);
             return writer.ToString();
         }
 
