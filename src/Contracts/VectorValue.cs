@@ -8,7 +8,7 @@ namespace ParStore.Contracts
         /// <summary>
         /// A Guid, the same key type the store's Delete methods take.
         /// </summary>
-        System.Guid Id { get; }
+        Guid Id { get; }
         string Label { get; }
         byte ModelId { get; }
     }
